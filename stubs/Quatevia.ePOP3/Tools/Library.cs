@@ -10,7 +10,6 @@ namespace Quatevia.ePOP3.Tools
         /// </summary>
         public static WebProxy CreateProxy(bool useProxy, string host, int port, bool useAuthentification, string user, string password)
         {
-            if (!useProxy) return null;
             WebProxy proxy = new WebProxy(host, port);
             if (useAuthentification) proxy.Credentials = new NetworkCredential(user, password);
             return proxy;
