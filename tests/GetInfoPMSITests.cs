@@ -62,6 +62,7 @@ namespace Quatevia.ePmsiInfo.Tests
             Assert.Equal("RSA 2026", infos["LIGNE_3_FICHIER_VER"]);
             Assert.Equal("ANO 2026", infos["LIGNE_4_FICHIER_VER"]);
             Assert.Equal("GET " + new Uri(info.RenseigneUrl()).PathAndQuery + " HTTP/1.1", _requeteRecue);
+            Assert.NotEqual(SecurityProtocolType.Tls, ServicePointManager.SecurityProtocol);
         }
 
         [Fact]

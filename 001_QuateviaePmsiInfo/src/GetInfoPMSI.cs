@@ -192,6 +192,7 @@ namespace Quatevia.ePmsiInfo
                         if (wexcep.Response is HttpWebResponse)
                         {
                             HttpWebResponse httpResponse = (HttpWebResponse)wexcep.Response;
+                            wresp = httpResponse; // fermée avant de ré-essayer, ou à la sortie
 
                             // l'utilisateur doit s'authentifier avec le proxy
                             if (httpResponse.StatusCode.Equals(HttpStatusCode.ProxyAuthenticationRequired))
@@ -306,7 +307,7 @@ namespace Quatevia.ePmsiInfo
             ServicePointManager.ServerCertificateValidationCallback
                 = new System.Net.Security.RemoteCertificateValidationCallback
                      (AcceptAllCertifications);
-            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.SystemDefault;
 
             string maRequete = RenseigneUrl();
             Quatevia.ePOP3.EPOPClientConfiguration conf = new ePOP3.EPOPClientConfiguration();
