@@ -97,8 +97,7 @@ namespace Quatevia.ePmsiInfo
         {
             try
             {
-                Hashtable nvoFlux =  ChargeInfoPMSIFlux();
-                _infosPMSI = nvoFlux;
+                _infosPMSI = ChargeInfoPMSIFlux();
             }
             catch (WebException webExcep)
             {
@@ -127,7 +126,7 @@ namespace Quatevia.ePmsiInfo
             Int32 cptErrConnectionCplb = 0; // compte le nombre d'erreurs sur la connexion au serveur e-PMSI
             Hashtable dicoInfoPMSI = new Hashtable();
 
-            string lstArchivesMain = null;
+            string lstMessage = null;
 
             try
             {
@@ -137,7 +136,7 @@ namespace Quatevia.ePmsiInfo
                     try
                     {
                         wreq = CreerRequeteInfoPMSI();
-                        wresp = (WebResponse)wreq.GetResponse();
+                        wresp = wreq.GetResponse();
                         s = wresp.GetResponseStream();
                         sr = new StreamReader(s, System.Text.Encoding.Default);
 
@@ -197,11 +196,11 @@ namespace Quatevia.ePmsiInfo
                             // l'utilisateur doit s'authentifier avec le proxy
                             if (httpResponse.StatusCode.Equals(HttpStatusCode.ProxyAuthenticationRequired))
                             {
-                                lstArchivesMain = "Une erreur d'authentification Proxy s'est produite. " +
+                                lstMessage = "Une erreur d'authentification Proxy s'est produite. " +
                                                   "L'erreur est la suivante : ";
-                                lstArchivesMain += Environment.NewLine + Environment.NewLine +
+                                lstMessage += Environment.NewLine + Environment.NewLine +
                                                    wexcep.Message;
-                                MessageBox.Show(lstArchivesMain,
+                                MessageBox.Show(lstMessage,
                                         "Epmsi_Info - Interrogation du serveur e-PMSI",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk);
@@ -219,11 +218,11 @@ namespace Quatevia.ePmsiInfo
                             }
                             else
                             {
-                                lstArchivesMain = "Le code retour du serveur est : " +
+                                lstMessage = "Le code retour du serveur est : " +
                                                   httpResponse.StatusCode.ToString() + ".";
-                                lstArchivesMain += "Voulez-vous ré-essayer d'interroger le serveur ?";
+                                lstMessage += "Voulez-vous ré-essayer d'interroger le serveur ?";
 
-                                if (MessageBox.Show(lstArchivesMain,
+                                if (MessageBox.Show(lstMessage,
                                         "Epmsi_Info - Interrogation serveur e-PMSI",
                                         MessageBoxButtons.YesNo,
                                         MessageBoxIcon.Exclamation) == DialogResult.Yes)
@@ -241,12 +240,12 @@ namespace Quatevia.ePmsiInfo
                         else if (wexcep.Status == WebExceptionStatus.ConnectFailure)
                         {
 
-                            lstArchivesMain = "Il y a eu un problème de connexion au serveur e-PMSI. ";
-                            lstArchivesMain += "Veuillez vérifier votre connexion Internet. L'erreur est la suivante : ";
-                            lstArchivesMain += Environment.NewLine + Environment.NewLine + wexcep.Message;
+                            lstMessage = "Il y a eu un problème de connexion au serveur e-PMSI. ";
+                            lstMessage += "Veuillez vérifier votre connexion Internet. L'erreur est la suivante : ";
+                            lstMessage += Environment.NewLine + Environment.NewLine + wexcep.Message;
 
 
-                            MessageBox.Show(lstArchivesMain,
+                            MessageBox.Show(lstMessage,
                                     "Epmsi_Info - Interrogation serveur e-PMSI",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
@@ -255,12 +254,12 @@ namespace Quatevia.ePmsiInfo
                         else
                         {
                             cptErrConnectionCplb += 1;
-                            lstArchivesMain = "Erreur de connexion au serveur e-PMSI. Le code statut de la connexion est : " +
+                            lstMessage = "Erreur de connexion au serveur e-PMSI. Le code statut de la connexion est : " +
                                               wexcep.Status.ToString() + ".";
-                            lstArchivesMain += "Voulez-vous ré-essayer d'interroger le serveur ?";
+                            lstMessage += "Voulez-vous ré-essayer d'interroger le serveur ?";
 
                             if ((cptErrConnectionCplb < 3) ||
-                                (MessageBox.Show(lstArchivesMain,
+                                (MessageBox.Show(lstMessage,
                                         "Epmsi_Info - Interrogation serveur e-PMSI",
                                         MessageBoxButtons.YesNo,
                                         MessageBoxIcon.Exclamation) == DialogResult.Yes))
@@ -306,7 +305,7 @@ namespace Quatevia.ePmsiInfo
 
             ServicePointManager.ServerCertificateValidationCallback
                 = new System.Net.Security.RemoteCertificateValidationCallback
-                     (AcceptAllCertifications);
+                     (AccepteCertificatsValides);
             ServicePointManager.SecurityProtocol = SecurityProtocolType.SystemDefault;
 
             string maRequete = RenseigneUrl();
@@ -314,7 +313,7 @@ namespace Quatevia.ePmsiInfo
             conf.LoadFromFile();
 
             Uri adresserequete = new Uri(maRequete);
-            WebRequest reqSGM = (HttpWebRequest)GetWebRequest(adresserequete);
+            WebRequest reqSGM = GetWebRequest(adresserequete);
 
             if (conf.UseProxy)
             {
@@ -348,7 +347,7 @@ namespace Quatevia.ePmsiInfo
             return (lstUrl);
         }
 
-        private bool AcceptAllCertifications(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certification, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
+        private bool AccepteCertificatsValides(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certification, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
         {
             return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
         }
