@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using Quatevia.Common.ePmsiInfo;
 
 namespace PmsiArchiveImport
@@ -10,7 +9,6 @@ namespace PmsiArchiveImport
     /// </summary>
     internal class PmsiFileImporter
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private string GetDatimSignature(string finess, string year, string period)
         {
             // Any failure while building or computing the signature yields null instead of an
@@ -37,7 +35,6 @@ namespace PmsiArchiveImport
         /// Returns null both when nothing is found and when the lookup throws; the two cases cannot
         /// be told apart.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private string SearchBackupFile(string finess, string year, string period, string fileType)
         {
             try
@@ -50,7 +47,6 @@ namespace PmsiArchiveImport
             return null;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private bool UnzipFile(string zipPath)
         {
             try
@@ -71,7 +67,6 @@ namespace PmsiArchiveImport
         /// Returns false when nothing was retrieved or when any step fails; every exception below
         /// is swallowed by the catch at the end.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ImportPmsiFile(string finess, string year, string period)
         {
             try
@@ -80,14 +75,14 @@ namespace PmsiArchiveImport
                 importerSrv.RepTrav = this.WorkFolder;
                 // A null or empty result means nothing was retrieved, which counts as a plain
                 // failure rather than an error.
-                string text = importerSrv.RecupereFichierValiderEPmsi(finess, year, period, this.BackupFolder);
-                if (string.IsNullOrEmpty(text))
+                string archivePath = importerSrv.RecupereFichierValiderEPmsi(finess, year, period, this.BackupFolder);
+                if (string.IsNullOrEmpty(archivePath))
                 {
                     return false;
                 }
                 // A suffix is appended to the returned value before unzipping, so the retrieval is
                 // expected to give a path without that ending.
-                if (!this.UnzipFile(text + StringTable.HI2KmriuK(16652)))
+                if (!this.UnzipFile(archivePath + StringTable.HI2KmriuK(16652)))
                 {
                     throw new Exception(StringTable.HI2KmriuK(16670));
                 }
@@ -117,25 +112,24 @@ namespace PmsiArchiveImport
                 // Every top-level file either matches one of the two expected names and is copied
                 // into the subfolder, or is deleted; the two matched source files stay in the work
                 // folder.
-                foreach (string text2 in files)
+                foreach (string filePath in files)
                 {
-                    System.IO.FileInfo fileInfo = new System.IO.FileInfo(text2);
+                    System.IO.FileInfo fileInfo = new System.IO.FileInfo(filePath);
                     string name = fileInfo.Name;
-                    string[] array2 = new string[]
-                    {
+                    // The first expected name is matched without regard to case, while the second
+                    // name below is matched exactly.
+                    if (string.Compare(name, string.Concat(
                         finess,
                         StringTable.HI2KmriuK(16838),
                         year,
                         StringTable.HI2KmriuK(16844),
                         period,
                         StringTable.HI2KmriuK(16850)
-                    };
-                    // The first expected name is matched without regard to case, while the second
-                    // name below is matched exactly.
-                    if (string.Compare(name, string.Concat(array2), true) == 0)
+                        ), true) == 0)
                     {
-                        string[] array3 = new string[]
-                        {
+                        // File.Copy without overwrite throws if the target exists, so any existing
+                        // target is deleted first; without this a rerun would fail into the catch.
+                        if (System.IO.File.Exists(string.Concat(
                             this.WorkFolder,
                             StringTable.HI2KmriuK(16862),
                             finess,
@@ -144,13 +138,9 @@ namespace PmsiArchiveImport
                             StringTable.HI2KmriuK(16880),
                             period,
                             StringTable.HI2KmriuK(16886)
-                        };
-                        // File.Copy without overwrite throws if the target exists, so any existing
-                        // target is deleted first; without this a rerun would fail into the catch.
-                        if (System.IO.File.Exists(string.Concat(array3)))
+                            )))
                         {
-                            string[] array4 = new string[]
-                            {
+                            System.IO.File.Delete(string.Concat(
                                 this.WorkFolder,
                                 StringTable.HI2KmriuK(16898),
                                 finess,
@@ -159,12 +149,12 @@ namespace PmsiArchiveImport
                                 StringTable.HI2KmriuK(16916),
                                 period,
                                 StringTable.HI2KmriuK(16922)
-                            };
-                            System.IO.File.Delete(string.Concat(array4));
+                                ));
                         }
-                        string sourceFileName = text2;
-                        string[] array5 = new string[]
-                        {
+                        // If this copy throws, files already handled stay as they are and the
+                        // method returns false, so the subfolder may hold only part of the
+                        // results.
+                        System.IO.File.Copy(filePath, string.Concat(
                             this.WorkFolder,
                             StringTable.HI2KmriuK(16934),
                             finess,
@@ -173,30 +163,22 @@ namespace PmsiArchiveImport
                             StringTable.HI2KmriuK(16952),
                             period,
                             StringTable.HI2KmriuK(16958)
-                        };
-                        // If this copy throws, files already handled stay as they are and the
-                        // method returns false, so the subfolder may hold only part of the
-                        // results.
-                        System.IO.File.Copy(sourceFileName, string.Concat(array5));
+                            ));
                     }
                     else
                     {
-                        string name2 = fileInfo.Name;
-                        string[] array6 = new string[]
-                        {
+                        // This comparison uses ordinal, case-sensitive equality, so a file whose
+                        // name differs only in case falls through and is deleted.
+                        if (name == string.Concat(
                             finess,
                             StringTable.HI2KmriuK(16970),
                             year,
                             StringTable.HI2KmriuK(16976),
                             period,
                             StringTable.HI2KmriuK(16982)
-                        };
-                        // This comparison uses ordinal, case-sensitive equality, so a file whose
-                        // name differs only in case falls through and is deleted.
-                        if (name2 == string.Concat(array6))
+                            ))
                         {
-                            string[] array7 = new string[]
-                            {
+                            if (System.IO.File.Exists(string.Concat(
                                 this.WorkFolder,
                                 StringTable.HI2KmriuK(17002),
                                 finess,
@@ -205,11 +187,9 @@ namespace PmsiArchiveImport
                                 StringTable.HI2KmriuK(17020),
                                 period,
                                 StringTable.HI2KmriuK(17026)
-                            };
-                            if (System.IO.File.Exists(string.Concat(array7)))
+                                )))
                             {
-                                string[] array8 = new string[]
-                                {
+                                System.IO.File.Delete(string.Concat(
                                     this.WorkFolder,
                                     StringTable.HI2KmriuK(17046),
                                     finess,
@@ -218,12 +198,9 @@ namespace PmsiArchiveImport
                                     StringTable.HI2KmriuK(17064),
                                     period,
                                     StringTable.HI2KmriuK(17070)
-                                };
-                                System.IO.File.Delete(string.Concat(array8));
+                                    ));
                             }
-                            string sourceFileName2 = text2;
-                            string[] array9 = new string[]
-                            {
+                            System.IO.File.Copy(filePath, string.Concat(
                                 this.WorkFolder,
                                 StringTable.HI2KmriuK(17090),
                                 finess,
@@ -232,14 +209,13 @@ namespace PmsiArchiveImport
                                 StringTable.HI2KmriuK(17108),
                                 period,
                                 StringTable.HI2KmriuK(17114)
-                            };
-                            System.IO.File.Copy(sourceFileName2, string.Concat(array9));
+                                ));
                         }
                         else
                         {
                             // Anything that does not match either expected name is removed from
                             // the work folder.
-                            System.IO.File.Delete(text2);
+                            System.IO.File.Delete(filePath);
                         }
                     }
                 }
@@ -263,7 +239,6 @@ namespace PmsiArchiveImport
             set { this.workFolder = value; }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public PmsiFileImporter()
         {
             // One Archive instance is created per importer and shared by every unzip and backup
